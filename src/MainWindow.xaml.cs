@@ -19,20 +19,19 @@ namespace WpfApplication72
 
             this.RadChart1.DefaultView.ChartArea.AxisY.Title = "Primary Y Axis";
 
-            AxisY primaryYAxis = new AxisY();
+            AxisY secondaryYAxis = new AxisY();
             // With AutoRange off, the fixed range of 0 to 100,000,000 in steps of 10,000,000 gives
             // eleven labels.
-            primaryYAxis.AutoRange = false;
-            primaryYAxis.DefaultLabelFormat = "N";
-            primaryYAxis.Step = 10000000;
-            primaryYAxis.MinValue = 0;
-            primaryYAxis.MaxValue = 100000000;
-            // The variable is named primaryYAxis, but this is the second axis; series reach it
-            // through this name.
-            primaryYAxis.AxisName = "Secondary";
-            primaryYAxis.Title = "Secondary Y Axis";
+            secondaryYAxis.AutoRange = false;
+            secondaryYAxis.DefaultLabelFormat = "N";
+            secondaryYAxis.Step = 10000000;
+            secondaryYAxis.MinValue = 0;
+            secondaryYAxis.MaxValue = 100000000;
+            // Series reach this second axis through this name.
+            secondaryYAxis.AxisName = "Secondary";
+            secondaryYAxis.Title = "Secondary Y Axis";
 
-            this.RadChart1.DefaultView.ChartArea.AdditionalYAxes.Add(primaryYAxis);
+            this.RadChart1.DefaultView.ChartArea.AdditionalYAxes.Add(secondaryYAxis);
 
             // Runs after the additional axis is added, so the series can refer to its name.
             FillSampleChartData();
